@@ -1,0 +1,3 @@
+using System;
+
+public delegate TResult Func<TArg0, TResult>(TArg0 arg0);
