@@ -39,7 +39,6 @@ namespace FIRFilterDesign.Functions
             int order = (int)n.obj.ToDouble();
             int m = vr.Length();
 
-            double[] h = new double[order];
             double[] gain = new double[m];
             double[] f = new double[2 * m];
             double[] weight = new double[m];
@@ -54,7 +53,7 @@ namespace FIRFilterDesign.Functions
 				f[i] = vg.unit[i, 0].obj.ToDouble();
 			}
 
-			h = RemezFIRFilter.remez(order, f, gain, weight, RemezFIRFilter.BANDPASS);
+			double[] h = RemezFIRFilter.remez(order, f, gain, weight, RemezFIRFilter.BANDPASS);
 
 			TMatrix unit = new TMatrix(new TNumber[h.Length, 1]);
 			for(int i = 0; i < h.Length; i++)
