@@ -58,7 +58,7 @@ namespace FIRFilterDesign.Functions
 			TMatrix unit = new TMatrix(new TNumber[h.Length, 1]);
 			for(int i = 0; i < h.Length; i++)
 			{
-				unit.unit.SetValue(new TNumber((TInfinity)h[i]), new long[]{i, 0});
+				unit.unit[i, 0] = new TNumber((TInfinity)h[i]);
 			}
 
 			result = unit;
