@@ -55,13 +55,13 @@ namespace FIRFilterDesign.Functions
 
 			double[] h = RemezFIRFilter.remez(order, f, gain, weight, RemezFIRFilter.BANDPASS);
 
-			TMatrix unit = new TMatrix(new TNumber[h.Length, 1]);
+			TMatrix matrix = new TMatrix(new TNumber[h.Length, 1]);
 			for(int i = 0; i < h.Length; i++)
 			{
-				unit.unit[i, 0] = new TNumber((TInfinity)h[i]);
+				matrix.unit[i, 0] = new TNumber((TInfinity)h[i]);
 			}
 
-			result = unit;
+			result = matrix;
             return true;
         }
 
